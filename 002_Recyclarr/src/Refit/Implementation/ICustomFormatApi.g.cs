@@ -14,6 +14,14 @@ namespace Refit.Implementation
         [global::System.Diagnostics.CodeAnalysis.DynamicDependency(global::System.Diagnostics.CodeAnalysis.DynamicallyAccessedMemberTypes.All, typeof(Generated))]
         public static void Initialize()
         {
+            global::Refit.RestService.RegisterGeneratedFactory<global::Recyclarr.Api.Sonarr.ICustomFormatApi>(static (client, requestBuilder) => new RecyclarrApiSonarrICustomFormatApi(client, requestBuilder));
+            global::Refit.RestService.RegisterGeneratedFactory<global::Recyclarr.Api.Sonarr.ILanguageApi>(static (client, requestBuilder) => new RecyclarrApiSonarrILanguageApi(client, requestBuilder));
+            global::Refit.RestService.RegisterGeneratedFactory<global::Recyclarr.Api.Sonarr.IMediaManagementConfigApi>(static (client, requestBuilder) => new RecyclarrApiSonarrIMediaManagementConfigApi(client, requestBuilder));
+            global::Refit.RestService.RegisterGeneratedFactory<global::Recyclarr.Api.Sonarr.INamingConfigApi>(static (client, requestBuilder) => new RecyclarrApiSonarrINamingConfigApi(client, requestBuilder));
+            global::Refit.RestService.RegisterGeneratedFactory<global::Recyclarr.Api.Sonarr.IQualityDefinitionApi>(static (client, requestBuilder) => new RecyclarrApiSonarrIQualityDefinitionApi(client, requestBuilder));
+            global::Refit.RestService.RegisterGeneratedFactory<global::Recyclarr.Api.Sonarr.IQualityProfileApi>(static (client, requestBuilder) => new RecyclarrApiSonarrIQualityProfileApi(client, requestBuilder));
+            global::Refit.RestService.RegisterGeneratedFactory<global::Recyclarr.Api.Sonarr.IQualityProfileSchemaApi>(static (client, requestBuilder) => new RecyclarrApiSonarrIQualityProfileSchemaApi(client, requestBuilder));
+            global::Refit.RestService.RegisterGeneratedFactory<global::Recyclarr.Api.Sonarr.ISystemApi>(static (client, requestBuilder) => new RecyclarrApiSonarrISystemApi(client, requestBuilder));
         }
 
         /// <inheritdoc />

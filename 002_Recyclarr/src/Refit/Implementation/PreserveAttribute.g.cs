@@ -1,0 +1,6 @@
+namespace Recyclarr.Api.SonarrRefitInternalGenerated
+{
+    sealed class PreserveAttribute : global::System.Attribute
+    {
+    }
+}

@@ -15,6 +15,7 @@ JsonObject Load() => JsonNode.Parse(File.ReadAllText(dataFile))!.AsObject();
 JsonArray List(string key) => data[key]!.AsArray();
 JsonObject? Find(string key, int id) => List(key).OfType<JsonObject>().FirstOrDefault(o => (int?)o["id"] == id);
 IResult Locked(Func<IResult> handler) { lock (gate) return handler(); }
+List<int> Ids(JsonObject body) => body["ids"]?.AsArray().Select(id => (int)id!).ToList() ?? [];
 IResult Found(JsonNode? node) => node is null ? Results.NotFound() : Results.Ok(node.DeepClone());
 
 var api = app.MapGroup("/api/v3");
@@ -86,7 +87,7 @@ customFormats.MapGet("schema", () => specificationKinds.Select(kind => new
 }));
 customFormats.MapPut("bulk", (JsonObject body) => Locked(() =>
 {
-    var ids = body["ids"]?.AsArray().Select(id => (int)id!).ToList() ?? [];
+    var ids = Ids(body);
     if (ids.Count == 0) return Results.BadRequest("ids is empty");
     if (ids.Any(id => Find("customformat", id) is null)) return Results.NotFound();
     foreach (var id in ids) Find("customformat", id)!["includeCustomFormatWhenRenaming"] = body["includeCustomFormatWhenRenaming"]?.DeepClone();
@@ -94,7 +95,7 @@ customFormats.MapPut("bulk", (JsonObject body) => Locked(() =>
 }));
 customFormats.MapDelete("bulk", ([FromBody] JsonObject body) => Locked(() =>
 {
-    var ids = body["ids"]?.AsArray().Select(id => (int)id!).ToList() ?? [];
+    var ids = Ids(body);
     if (ids.Any(id => Find("customformat", id) is null)) return Results.NotFound();
     foreach (var id in ids) List("customformat").Remove(Find("customformat", id));
     return Results.Ok();

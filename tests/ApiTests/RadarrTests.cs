@@ -1,3 +1,4 @@
+using System.Net;
 using Recyclarr.Api.Radarr;
 
 namespace ApiTests;
@@ -92,9 +93,9 @@ public class RadarrTests() : Servarr("Radarr")
     [Fact]
     public async Task ServerErrorsReachTheCallerAsApiException()
     {
-        Assert.Equal(404, await StatusOf(() => Api<IMediaManagementConfigApi>().MediamanagementGet(2)));
-        Assert.Equal(404, await StatusOf(() => Api<IQualityProfileApi>().QualityprofileDelete(99)));
-        Assert.Equal(400, await StatusOf(() => Api<IQualityProfileApi>().QualityprofilePost(new() { Name = "" })));
+        Assert.Equal(HttpStatusCode.NotFound, await StatusOf(() => Api<IMediaManagementConfigApi>().MediamanagementGet(2)));
+        Assert.Equal(HttpStatusCode.NotFound, await StatusOf(() => Api<IQualityProfileApi>().QualityprofileDelete(99)));
+        Assert.Equal(HttpStatusCode.BadRequest, await StatusOf(() => Api<IQualityProfileApi>().QualityprofilePost(new() { Name = "" })));
     }
 
     [Fact]

@@ -1,3 +1,4 @@
+using System.Net;
 using Microsoft.AspNetCore.Mvc.Testing;
 using Refit;
 
@@ -12,7 +13,7 @@ public abstract class Servarr(string app) : IDisposable
 
     protected T Api<T>() => RestService.For<T>(server.CreateClient());
 
-    protected static async Task<int> StatusOf(Func<Task> call) => (int)(await Assert.ThrowsAsync<ApiException>(call)).StatusCode;
+    protected static async Task<HttpStatusCode> StatusOf(Func<Task> call) => (await Assert.ThrowsAsync<ApiException>(call)).StatusCode;
 
     public void Dispose() => server.Dispose();
 }

@@ -1,3 +1,4 @@
+using System.Net;
 using Recyclarr.Api.Sonarr;
 
 namespace ApiTests;
@@ -125,13 +126,13 @@ public class SonarrTests() : Servarr("Sonarr")
     [Fact]
     public async Task ServerErrorsReachTheCallerAsApiException()
     {
-        Assert.Equal(404, await StatusOf(() => Api<INamingConfigApi>().NamingGet(2)));
-        Assert.Equal(404, await StatusOf(() => Api<IQualityDefinitionApi>().QualitydefinitionPut("99", new())));
+        Assert.Equal(HttpStatusCode.NotFound, await StatusOf(() => Api<INamingConfigApi>().NamingGet(2)));
+        Assert.Equal(HttpStatusCode.NotFound, await StatusOf(() => Api<IQualityDefinitionApi>().QualitydefinitionPut("99", new())));
         var profiles = Api<IQualityProfileApi>();
         await profiles.QualityprofilePost(new() { Name = "HD" });
-        Assert.Equal(400, await StatusOf(() => profiles.QualityprofilePost(new() { Name = "HD" })));
+        Assert.Equal(HttpStatusCode.BadRequest, await StatusOf(() => profiles.QualityprofilePost(new() { Name = "HD" })));
         var formats = Api<ICustomFormatApi>();
-        Assert.Equal(400, await StatusOf(() => formats.CustomformatPost(new() { Name = "x", Specifications = [new() { Implementation = "NoSuchSpecification" }] })));
-        Assert.Equal(400, await StatusOf(() => formats.BulkPut(new() { Ids = [] })));
+        Assert.Equal(HttpStatusCode.BadRequest, await StatusOf(() => formats.CustomformatPost(new() { Name = "x", Specifications = [new() { Implementation = "NoSuchSpecification" }] })));
+        Assert.Equal(HttpStatusCode.BadRequest, await StatusOf(() => formats.BulkPut(new() { Ids = [] })));
     }
 }
